@@ -4,6 +4,7 @@ namespace Biz.Grind.Models;
 
 /// <summary>
 /// Grind record
+/// One grind step result, and the shared record fields come from BizRecordBase.
 /// </summary>
 public class GrindRecord : BizRecordBase
 {
