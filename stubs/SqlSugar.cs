@@ -11,11 +11,7 @@ public class SimpleClient<T> where T : new()
 {
     readonly SqlSugarClient db;
 
-    public SimpleClient(SqlSugarClient db)
-    {
-        this.db = db;
-        db.CreateTable<T>(CreateFlags.ImplicitPK | CreateFlags.AutoIncPK);
-    }
+    public SimpleClient(SqlSugarClient db) => (this.db = db).CreateTable<T>(CreateFlags.ImplicitPK | CreateFlags.AutoIncPK);
 
     public bool Insert(T record) => db.Insert(record) == 1;
 
