@@ -4,7 +4,6 @@ namespace Biz.Grind.Models;
 
 /// <summary>
 /// Grind record
-/// One grind step result, and the shared record fields come from BizRecordBase.
 /// </summary>
 public class GrindRecord : BizRecordBase
 {
